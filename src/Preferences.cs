@@ -1,0 +1,4 @@
+public class Preferences {
+	public static readonly Preferences Instance = new();
+	public int Level;
+}
